@@ -2,6 +2,7 @@ namespace PelvoRix.DesktopClient.Logic.ECMClientWS {
     using System.ServiceModel;
     using System.Xml.Serialization;
     using System.Data;
+    using PelvoRix.DesktopClient.Logic.ClientTools;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
