@@ -111,5 +111,13 @@ namespace PelvoRix.DesktopClient.Logic.ClientTools {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/InsertDecibelMeterData", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         void InsertDecibelMeterData(int databaseID, int decibelMeterID, string decibelMeterXMLData);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/RegisterFingerprint", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool RegisterFingerprint(int DatabaseID, string UserName, string Password, int ClientID, byte[] Template, int Quality);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IdentifyFingerprint", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Data.DataTable IdentifyFingerprint(int DatabaseID, string UserName, string Password, byte[] Template, int Quality);
     }
 }
