@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using TwainDotNet;
 
@@ -14,9 +16,7 @@ namespace PelvoRix.DocumentScanner
         private Twain twain;
         private TwainDotNet.ScanSettings scanSettings;
         protected List<System.Drawing.Image> images = new List<System.Drawing.Image>();
-        private List<byte[]> byteImages;
         private List<string> scanners;
-        private List<System.Drawing.Image> _scannedImages;
 
         #region Properties
         public bool ADF
@@ -49,11 +49,19 @@ namespace PelvoRix.DocumentScanner
             }
         }
 
+        /// <summary>
+        /// The pages of the last scan, each encoded as TIFF as the uploads send them.
+        /// </summary>
         public List<byte[]> ScannedByteImages
         {
             get
             {
-                return byteImages;
+                return images.Select(image =>
+                {
+                    MemoryStream tiff = new MemoryStream();
+                    image.Save(tiff, ImageFormat.Tiff);
+                    return tiff.ToArray();
+                }).ToList();
             }
         }
 
@@ -61,7 +69,7 @@ namespace PelvoRix.DocumentScanner
         {
             get
             {
-                return _scannedImages;
+                return images;
             }
         }
 
@@ -81,7 +89,7 @@ namespace PelvoRix.DocumentScanner
         /// </summary>
         public DocumentScanner(IWindowsMessageHook hook)
         {
-            TwainDotNet.ScanSettings scanSettings = new TwainDotNet.ScanSettings();
+            scanSettings = new TwainDotNet.ScanSettings();
             scanSettings.ShowTwainUI = false;
             scanSettings.UseDocumentFeeder = true;
             scanSettings.Resolution = ResolutionSettings.Photocopier;
@@ -121,12 +129,9 @@ namespace PelvoRix.DocumentScanner
         /// <returns>The Boolean value of the scan result</returns>
         public bool Scan(string scanner)
         {
-            // A new list per scan keeps pages from an earlier scan out of this one.
+            // A new list per scan keeps pages from an earlier scan out of this one. The scan uses
+            // the settings made in the constructor, with whatever ADF and ShowScannerUI set since.
             images = new List<System.Drawing.Image>();
-            // Each scan gets new settings with only the feeder turned on, so everything else stays
-            // at the library defaults.
-            scanSettings = new ScanSettings();
-            scanSettings.UseDocumentFeeder = true;
             twain.SelectSource(scanner);
             twain.StartScanning(scanSettings);
 
