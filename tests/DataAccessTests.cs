@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using PelvoRix.DesktopClient.Logic;
+using PelvoRix.FingerprintScanner;
 using Xunit;
 
 namespace PelvoRix.Tests
@@ -75,15 +77,18 @@ namespace PelvoRix.Tests
         }
 
         [Fact]
-        public void A_registered_fingerprint_identifies_its_client_and_another_print_no_one()
+        public void A_scanned_print_enrolled_for_a_client_identifies_the_client_and_another_print_no_one()
         {
-            byte[] template = { 10, 20, 30, 40 };
-            Assert.True(DataAccess.Instance.RegisterFingerprint(1, template, 60));
+            ImageInfo print = FingerprintScannerTests.ReadFinger(12, new List<string>()).ImageInfo;
+            Assert.True(DataAccess.Instance.RegisterFingerprint(1, print.TemplateBuffer, print.TemplateQuality));
 
-            var client = DataAccess.Instance.IdentifyFingerprint(new byte[] { 10, 20, 30, 40 }, 60);
+            ImageInfo again = FingerprintScannerTests.ReadFinger(12, new List<string>()).ImageInfo;
+            var client = DataAccess.Instance.IdentifyFingerprint(again.TemplateBuffer, again.TemplateQuality);
             Assert.Equal(1, client.ClientId);
             Assert.Equal("Lopez", client.LastName);
-            Assert.Null(DataAccess.Instance.IdentifyFingerprint(new byte[] { 10, 20, 30, 41 }, 60));
+
+            ImageInfo other = FingerprintScannerTests.ReadFinger(6, new List<string>()).ImageInfo;
+            Assert.Null(DataAccess.Instance.IdentifyFingerprint(other.TemplateBuffer, other.TemplateQuality));
         }
     }
 }

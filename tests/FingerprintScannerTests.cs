@@ -11,7 +11,8 @@ namespace PelvoRix.Tests
 {
     public class FingerprintScannerTests
     {
-        private static GotFingerEventArgs ReadFinger(int rings, List<string> events)
+        /// <summary>Reads a print of the given number of ridge rings through the program's scanner.</summary>
+        internal static GotFingerEventArgs ReadFinger(int rings, List<string> events)
         {
             string folder = TestImages.NewFolder();
             TestImages.Save(Path.Combine(folder, "finger.png"), rings);

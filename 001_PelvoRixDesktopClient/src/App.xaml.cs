@@ -3,7 +3,6 @@ using System.Windows;
 using PelvoRix.DesktopClient.Common.Model;
 using PelvoRix.DesktopClient.Common.Service;
 using PelvoRix.DesktopClient.ViewModels;
-using PelvoRix.DesktopClient.Logic.Service;
 using System.Security;
 using PelvoRix.DocumentScanner;
 using TwainDotNet;

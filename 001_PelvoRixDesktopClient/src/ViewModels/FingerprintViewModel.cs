@@ -343,7 +343,7 @@ namespace PelvoRix.DesktopClient.ViewModels
             template = null; // if gotFinger fails for whatever reason we'll ensure this is null
             templateQuality = 0; // if gotFinger fails for whatever reason we'll ensure this is 0
             
-            if (e.Status == PelvoRix.FingerprintScanner.EnrollmentStatus.Enrolled)   // if everything goes as planned - hopefully we can get a template.
+            if (e.Status == PelvoRix.FingerprintScanner.EnrollmentStatus.Ready)   // if everything goes as planned - hopefully we can get a template.
             {
                 template = e.ImageInfo.TemplateBuffer;
                 templateQuality = e.ImageInfo.TemplateQuality;
@@ -475,7 +475,7 @@ namespace PelvoRix.DesktopClient.ViewModels
         private bool CanUpload()
         {
             // An upload needs a selected client with a non-zero ClientId and a template with
-            // quality above 0, which only a scan with Enrolled status provides.
+            // quality above 0, which only a scan with Ready status provides.
             return !this.IsUploading &&
                 this.UserSelectionVM.SelectedClient != null &&
                 UserSelectionVM.SelectedClient.ClientId != 0 &&

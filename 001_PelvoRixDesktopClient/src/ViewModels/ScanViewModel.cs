@@ -435,7 +435,7 @@ namespace PelvoRix.DesktopClient.ViewModels
 
                     List<string> base64Strings = new List<string>();
                     List<byte[]> tiff = new List<byte[]>();
-                    bool publishResult = false;
+                    bool publishResult = true;
                     foreach (ScanViewGridModel s in ScanViewGridData)
                     {
 
@@ -462,16 +462,15 @@ namespace PelvoRix.DesktopClient.ViewModels
                         tiff.Add(currentImage);
 
                         // Each page is sent in its own call, so the list holds only the current
-                        // page's Base64 string. Only the last page's result ends up in
-                        // publishResult, so a failure on an earlier page is not reflected in the
-                        // final message.
+                        // page's Base64 string. publishResult stays true only when every page was
+                        // uploaded, so a failure on any page is reported.
                         base64Strings.Clear();
                         base64Strings.Add(Convert.ToBase64String(currentImage));
 
                         if (!this.IsDetailedUpload) //Simple upload
-                            publishResult = scanner.uploadImages(base64Strings, s.DocumentCaption);
+                            publishResult &= scanner.uploadImages(base64Strings, s.DocumentCaption);
                         else //Detail upload
-                            publishResult = scanner.UploadImagesByClient(base64Strings, s.DocumentCaption, s.SelectedDocumentType.DocumentTypeId, this.UserSelectionVM.SelectedClient.ClientId, s.ExpirationDate);
+                            publishResult &= scanner.UploadImagesByClient(base64Strings, s.DocumentCaption, s.SelectedDocumentType.DocumentTypeId, this.UserSelectionVM.SelectedClient.ClientId, s.ExpirationDate);
                     }
 
                     VisibleProgress = "Hidden";
