@@ -25,8 +25,6 @@ namespace PelvoRix.DesktopClient.Logic
 
         private static readonly DataAccess instance = new DataAccess();
 
-        private readonly object factoryLock = new object();
-        private ChannelFactory<ClientToolsSoap> clientTools;
         private string userName;
         private string password;
 
@@ -142,25 +140,20 @@ namespace PelvoRix.DesktopClient.Logic
             };
         }
 
+        /// <summary>
+        /// Each call has a factory of its own, made for the server's address at that moment; it is
+        /// aborted afterwards so that a failed call's own error reaches the caller.
+        /// </summary>
         private T CallClientTools<T>(Func<ClientToolsSoap, T> call)
         {
-            ClientToolsSoap channel;
-            lock (factoryLock)
-            {
-                // The factory is made again only when the server's address has changed.
-                Uri address = Service("ClientTools.asmx");
-                if (clientTools == null || clientTools.Endpoint.Address.Uri != address)
-                    clientTools = new ChannelFactory<ClientToolsSoap>(Binding(), new EndpointAddress(address));
-                channel = clientTools.CreateChannel();
-            }
-
+            ChannelFactory<ClientToolsSoap> factory = new ChannelFactory<ClientToolsSoap>(Binding(), new EndpointAddress(Service("ClientTools.asmx")));
             try
             {
-                return call(channel);
+                return call(factory.CreateChannel());
             }
             finally
             {
-                ((IClientChannel)channel).Close();
+                factory.Abort();
             }
         }
 
