@@ -26,15 +26,17 @@ namespace PelvoRix.DesktopClient
     {
 
         /// <summary>
-        /// Both are created with the App and wired in OnStartup; each screen gets its own child
+        /// The view model is created with the App, the window in OnStartup once the App exists, so
+        /// that the App tracks it and shuts down when it closes; each screen gets its own child
         /// view model as DataContext.
         /// </summary>
-        MainWindow w = new MainWindow();
+        MainWindow w;
         MainViewModel vm = new MainViewModel();
 
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
+            w = new MainWindow();
 
          
             w.DataContext = vm; 

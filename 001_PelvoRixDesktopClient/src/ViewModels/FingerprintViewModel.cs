@@ -379,8 +379,17 @@ namespace PelvoRix.DesktopClient.ViewModels
                 ScanProgress = "Identifying Fingerprint...";
                 Task identify = new Task(() =>
                 {
-                    // get matching Client based on Fingerprint
-                    this.SetClient();
+                    // get matching Client based on Fingerprint. A failed call is shown in the
+                    // modal, whose OK clears IsIdentifying.
+                    try
+                    {
+                        this.SetClient();
+                    }
+                    catch (Exception ex)
+                    {
+                        ScanResult = ScanProgress = "Identification failed: " + ex.Message;
+                        IsComplete = true;
+                    }
                 });
 
                 identify.Start();
@@ -462,9 +471,16 @@ namespace PelvoRix.DesktopClient.ViewModels
             Task upload = new Task(() =>
             {
                 // Uploads the template and quality from the latest good scan for the currently
-                // selected client.
-                DataAccess.Instance.RegisterFingerprint(this.UserSelectionVM.SelectedClient.ClientId, template, templateQuality);
-                ScanProgress = "Upload Complete.";
+                // selected client. A failed call is shown in the modal, whose OK clears IsUploading.
+                try
+                {
+                    DataAccess.Instance.RegisterFingerprint(this.UserSelectionVM.SelectedClient.ClientId, template, templateQuality);
+                    ScanProgress = "Upload Complete.";
+                }
+                catch (Exception ex)
+                {
+                    ScanProgress = "Upload failed: " + ex.Message;
+                }
                 Thread.Sleep(2000); // putting this here so you can see something happen before the modal is dismissed.
                 IsComplete = true; // this turns on the modal
             });

@@ -352,6 +352,7 @@ namespace PelvoRix.DesktopClient.ViewModels
                 {
                     VisibleProgress = "Hidden";
                     Message = String.Empty;
+                    this.IsScanning = false;
                     MessageBox.Show("Please Select a Scanner.");
                 }
             }
@@ -359,20 +360,20 @@ namespace PelvoRix.DesktopClient.ViewModels
             {
                 VisibleProgress = "Hidden";
                 Message = String.Empty;
+                this.IsScanning = false;
                 MessageBox.Show(exc.Message);
             }
-            // StartScanning may return before its events have fired, so IsScanning is cleared here
-            // as well as in ScanningComplete. This means IsScanning guards only the start of a
-            // scan, not the whole transfer.
-            this.IsScanning = false;
+            // StartScanning may return before its events have fired, so once a scan has started
+            // IsScanning stays set until ScanningComplete clears it, and guards the whole transfer.
         }
 
         private bool CanScan()
         {
-            // Scanning is allowed in simple mode at any time. In detailed mode a client must be
-            // selected first, because the scanned rows are tied to that client when they are
+            // Scanning is allowed in simple mode whenever no scan or upload is running, since the
+            // upload reads the pages and rows that a scan replaces. In detailed mode a client must
+            // be selected first, because the scanned rows are tied to that client when they are
             // uploaded.
-            return (!this.IsScanning && (!this.IsDetailedUpload || this.UserSelectionVM.IsClientSelected));
+            return (!this.IsScanning && !this.IsUploading && (!this.IsDetailedUpload || this.UserSelectionVM.IsClientSelected));
         }
 
         public void InitializeUserInfo()
@@ -458,19 +459,28 @@ namespace PelvoRix.DesktopClient.ViewModels
                         bMap.Save(tiffStream, ImageFormat.Tiff);
 
                         byte[] currentImage = tiffStream.ToArray();
+                        bMap.Dispose();
+                        tiffStream.Dispose();
 
                         tiff.Add(currentImage);
 
                         // Each page is sent in its own call, so the list holds only the current
                         // page's Base64 string. publishResult stays true only when every page was
-                        // uploaded, so a failure on any page is reported.
+                        // uploaded, so a failure on any page, a refusal or an error, is reported.
                         base64Strings.Clear();
                         base64Strings.Add(Convert.ToBase64String(currentImage));
 
-                        if (!this.IsDetailedUpload) //Simple upload
-                            publishResult &= scanner.uploadImages(base64Strings, s.DocumentCaption);
-                        else //Detail upload
-                            publishResult &= scanner.UploadImagesByClient(base64Strings, s.DocumentCaption, s.SelectedDocumentType.DocumentTypeId, this.UserSelectionVM.SelectedClient.ClientId, s.ExpirationDate);
+                        try
+                        {
+                            if (!this.IsDetailedUpload) //Simple upload
+                                publishResult &= scanner.uploadImages(base64Strings, s.DocumentCaption);
+                            else //Detail upload
+                                publishResult &= scanner.UploadImagesByClient(base64Strings, s.DocumentCaption, s.SelectedDocumentType.DocumentTypeId, this.UserSelectionVM.SelectedClient.ClientId, s.ExpirationDate);
+                        }
+                        catch (Exception)
+                        {
+                            publishResult = false;
+                        }
                     }
 
                     VisibleProgress = "Hidden";
@@ -502,9 +512,9 @@ namespace PelvoRix.DesktopClient.ViewModels
 
         private bool CanUpload()
         {
-            // Uploading needs at least one scanned page and no upload already in progress. In
-            // detailed mode a client must also be selected.
-            return (!this.IsUploading && images != null && images.Count > 0 && (!this.IsDetailedUpload || this.UserSelectionVM.IsClientSelected));
+            // Uploading needs at least one scanned page and no scan or upload already in progress.
+            // In detailed mode a client must also be selected.
+            return (!this.IsUploading && !this.IsScanning && images != null && images.Count > 0 && (!this.IsDetailedUpload || this.UserSelectionVM.IsClientSelected));
         }
 
         #endregion
