@@ -108,8 +108,7 @@ namespace PelvoRix.DocumentScanner
 
             // The cast throws InvalidCastException if SourceNames is not a List<string> at
             // runtime.
-            List<string> sources = (List<string>)twain.SourceNames;
-            scanners = sources;
+            scanners = (List<string>)twain.SourceNames;
         }
 
         /// <summary>
@@ -118,9 +117,7 @@ namespace PelvoRix.DocumentScanner
         /// <returns>A list of the available scanners</returns>
         public List<string> GetScanners()
         {
-            List<string> scanners = new List<string>();
-            scanners = (List<string>)twain.SourceNames;
-            return scanners;
+            return (List<string>)twain.SourceNames;
         }
 
         /// <summary>
@@ -146,11 +143,7 @@ namespace PelvoRix.DocumentScanner
         /// <returns>Upload result</returns>
         public bool uploadImages(List<string> scannedImages, string fileName)
         {
-            bool result = false;
-
-            result = PelvoRix.DesktopClient.Logic.DataAccess.Instance.UploadImages(scannedImages.ToArray(), fileName);
-
-            return result;
+            return PelvoRix.DesktopClient.Logic.DataAccess.Instance.UploadImages(scannedImages.ToArray(), fileName);
         }
 
         /// <summary>
@@ -159,13 +152,9 @@ namespace PelvoRix.DocumentScanner
         /// <returns>Boolean indicating the upload result</returns>
         public bool UploadImagesByClient(List<string> scannedImages, string fileName, int documentTypeId, int clientId, DateTime expirationDate)
         {
-            bool result = false;
-
             // UploadClientFile takes clientId before documentTypeId, the reverse of this method's
             // parameters, so keep the order when editing.
-            result = PelvoRix.DesktopClient.Logic.DataAccess.Instance.UploadClientFile(scannedImages.ToArray(), fileName, clientId, documentTypeId, expirationDate);
-
-            return result;
+            return PelvoRix.DesktopClient.Logic.DataAccess.Instance.UploadClientFile(scannedImages.ToArray(), fileName, clientId, documentTypeId, expirationDate);
         }
 
 
