@@ -327,9 +327,9 @@ namespace PelvoRix.DesktopClient.ViewModels
             // A quality of 0 means no usable template has been held since the last reset. Once a
             // good print is held, finger up and down events no longer overwrite the result text.
             if ("FINGER_UP" == e.EventName && templateQuality == 0) 
-                ScanResult = string.Format("Please place your finger on the scanner.", e.EventName);
+                ScanResult = "Please place your finger on the scanner.";
             if ("FINGER_DOWN" == e.EventName && templateQuality == 0) 
-                ScanResult = string.Format("Scanning finger.", e.EventName);
+                ScanResult = "Scanning finger.";
         }
 
         private void scanner_GotFinger(object sender, GotFingerEventArgs e)
@@ -410,25 +410,25 @@ namespace PelvoRix.DesktopClient.ViewModels
         private void SetClient()
         {
             // Runs on a background task, so these calls and the sleep below block only that task.
-            var clnt = DataAccess.Instance.IdentifyFingerprint(template, templateQuality);
+            var client = DataAccess.Instance.IdentifyFingerprint(template, templateQuality);
             byte[] photo = null;
 
-            if (clnt != null)
+            if (client != null)
             {
-                // A photo is fetched only for a match, so a non-null photo below implies clnt was
+                // A photo is fetched only for a match, so a non-null photo below implies client was
                 // found.
-                photo = DataAccess.Instance.GetClientPhoto(clnt.ClientId);
+                photo = DataAccess.Instance.GetClientPhoto(client.ClientId);
             }
             
             // this is leftover from the old code - this is how you set the found client for enroll/identify.
-            if (clnt != null) UserSelectionVM.SelectedClient = clnt;
+            if (client != null) UserSelectionVM.SelectedClient = client;
 
             if (this.Mode == FingerprintMode.Identify)
             {
                 
-                if (clnt != null)
+                if (client != null)
                 {
-                    ScanProgress = String.Format("Existing client {0} {1} found.", clnt.FirstName, clnt.LastName);
+                    ScanProgress = String.Format("Existing client {0} {1} found.", client.FirstName, client.LastName);
                 }
                 else
                 {

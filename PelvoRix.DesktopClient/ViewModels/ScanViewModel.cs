@@ -435,34 +435,22 @@ namespace PelvoRix.DesktopClient.ViewModels
                     DocumentScanner.DocumentScanner scanner = new DocumentScanner.DocumentScanner();
 
                     List<string> base64Strings = new List<string>();
-                    List<byte[]> tiff = new List<byte[]>();
                     bool publishResult = true;
                     foreach (ScanViewGridModel s in ScanViewGridData)
                     {
 
                         ImageList il = s.ScanImage;
 
-                        int width = 0;
-                        int height = 0;
-
                         MemoryStream tiffStream = new MemoryStream();
 
                         // The page is copied into a new Bitmap and saved as TIFF. One TIFF byte
                         // array is sent per page, encoded as Base64.
                         Bitmap bMap = new Bitmap(il.bitMapImage);
-
-                        // Width keeps the widest page and height sums the page heights, but both
-                        // are reset for every page, so for each page they hold that page's own
-                        // size.
-                        width = bMap.Width > width ? bMap.Width : width;
-                        height += bMap.Height;
                         bMap.Save(tiffStream, ImageFormat.Tiff);
 
                         byte[] currentImage = tiffStream.ToArray();
                         bMap.Dispose();
                         tiffStream.Dispose();
-
-                        tiff.Add(currentImage);
 
                         // Each page is sent in its own call, so the list holds only the current
                         // page's Base64 string. publishResult stays true only when every page was
